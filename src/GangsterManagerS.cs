@@ -73,7 +73,7 @@ public class GangsterManagerS : MonoBehaviour {
 		curWave++;
 		QDT.qdt.ShowRounds(""+curWave);
 		
-		GamePlayR.gameSoundResPlay.PlayNextWave();
+		GameSoundResPlayR.gameSoundResPlayR.PlayNextWave();
 		
 		makeGangstersWaveDelay();
 	}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class MapR : MonoBehaviour {
+	public int playerPosCount;
+}
