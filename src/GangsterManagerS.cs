@@ -67,7 +67,7 @@ public class GangsterManagerS : MonoBehaviour {
 		// The cap grows by 0.1 per level, so level 15 gives 2.5. The float Random.Range is cast
 		// down, so level 15 yields 1 or 2 fighting gangsters, and caps below 2 always yield 1.
 		float tempCount = curSelectLevel * 0.1f + 1;
-		if(tempCount > gCountOneWave_DefaultMode)tempCount = gCountOneWave_DefaultMode;
+		if(tempCount > gCountOneLevel_DefaultMode)tempCount = gCountOneLevel_DefaultMode;
 		GangsterS.fightingGCount =
 		(int) Random.Range(1, tempCount);
 		curWave++;

@@ -45,7 +45,9 @@ public class GameTests {
 
 	[Fact]
 	public void LevelFiveSpawnsTheGangstersThePlayerCanSee () {
+		GangsterManagerS.gCountOneWave_DefaultMode = 0;
 		Assert.Contains("Time: 120\nRound: 1\nsound: next wave\n", PlayLevel(5));
+		Assert.Equal(1, GangsterS.fightingGCount);
 		Assert.Equal("Gangster2(Clone) Gangster4(Clone)", Spawned());
 	}
 
