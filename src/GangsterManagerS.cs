@@ -13,7 +13,7 @@ public class GangsterManagerS : MonoBehaviour {
 	
 	public static int gCountKilled_DefaultMode = 0;
 	// Total count of gangster will be made.
-	private int[] gCountsz = {1, 1, 1, 1, 2, 1, 1, 1, 1, 3};
+	private int[] gCounts = {1, 1, 1, 1, 2, 1, 1, 1, 1, 3};
 	
 	public static int gCountOneLevel_DefaultMode;
 	// Total count of gangster will be made.
@@ -40,13 +40,13 @@ public class GangsterManagerS : MonoBehaviour {
 	public void makeGangsters()
 	{		
 		MapR map = GameR.mapManager.GetMapByIndex(GameR.mapManager.curMapIndex - 1);
-		// Levels map onto gCountsz cyclically by last digit: level 7 uses index 6, and levels 10,
+		// Levels map onto gCounts cyclically by last digit: level 7 uses index 6, and levels 10,
 		// 20 and 30 use index 9. Level 0 or -1 gives 0 or -1, then index -1 or -2, which is out of
 		// range.
 		int gCountInLevel = curSelectLevel % 10;
 		if(gCountInLevel == 0) gCountInLevel = 10; //10,20.. should be 10
 		gCountKilled_DefaultMode=0;
-		gCountOneLevel_DefaultMode=gCountsz[gCountInLevel - 1];	
+		gCountOneLevel_DefaultMode=gCounts[gCountInLevel - 1];	
 		
 		PlayerRManager.player.shootCount=0;
 		PlayerRManager.player.shoothited=0;
