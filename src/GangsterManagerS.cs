@@ -133,7 +133,7 @@ public class GangsterManagerS : MonoBehaviour {
 	
 	private bool CheckGangsterPos(Transform gTran)
 	{
-		GameObject player = ((Transform)GameObject.FindGameObjectWithTag("PlayerPosition").transform.FindChild("Map" + GameR.mapManager.GetCurMapIndex()).transform.FindChild("PlayerPos" + (curSelectLevel - 1) % GameR.mapManager.GetMapByIndex(GameR.mapManager.GetCurMapIndex() - 1).playerPosCount)).gameObject;
+		GameObject player = GameObject.FindGameObjectWithTag("PlayerPosition").transform.FindChild("Map" + GameR.mapManager.GetCurMapIndex()).FindChild("PlayerPos" + (curSelectLevel - 1) % GameR.mapManager.GetMapByIndex(GameR.mapManager.GetCurMapIndex() - 1).playerPosCount).gameObject;
 		
 		
 		// Points within 20 units of the player's start are rejected.
