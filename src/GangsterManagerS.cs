@@ -41,8 +41,7 @@ public class GangsterManagerS : MonoBehaviour {
 	{		
 		MapR map = GameR.mapManager.GetMapByIndex(GameR.mapManager.curMapIndex - 1);
 		// Levels map onto gCounts cyclically by last digit: level 7 uses index 6, and levels 10,
-		// 20 and 30 use index 9. Level 0 or -1 gives 0 or -1, then index -1 or -2, which is out of
-		// range.
+		// 20 and 30 use index 9, as does level 0. Level -1 gives index -2, which is out of range.
 		int gCountInLevel = curSelectLevel % 10;
 		if(gCountInLevel == 0) gCountInLevel = 10; //10,20.. should be 10
 		gCountKilled_DefaultMode=0;
